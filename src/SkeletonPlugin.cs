@@ -40,7 +40,7 @@ namespace skeleton
         {
             ShapeList totalShapeList = new ShapeList();
             ShapeList skeletonShapes = new ShapeList();
-            List<Entity> fianlentitylist = new List<Entity>();
+            List<Entity> skeletonEntities = new List<Entity>();
             List<Entity> finallist = new List<Entity>();
 
             view = CamBamUI.MainUI.ActiveView;
@@ -55,16 +55,16 @@ namespace skeleton
             skeletonShapes = CAD3DUtils.GetShapeListSkeleton(totalShapeList, Params.skeleton_tolerance);
             skeletonShapes = skeletonShapes.Join(Params.join_tolerance);
             skeletonShapes = skeletonShapes.ArcFit(Params.arcfit_tolerance);
-            fianlentitylist.AddRange(skeletonShapes.ToEntities());
+            skeletonEntities.AddRange(skeletonShapes.ToEntities());
 
             // Only polylines are kept; any other entity type from the skeleton is dropped.
-            foreach (Entity z in fianlentitylist)
+            foreach (Entity entity in skeletonEntities)
             {
                 // check if polyline
-                if (z is Polyline)
+                if (entity is Polyline)
                 {
                     Polyline myline = new Polyline();
-                    myline = z as Polyline;
+                    myline = entity as Polyline;
                     // Strictly greater, so with the default 0.0 only zero-length polylines are
                     // removed.
                     if (myline.GetPerimeter() > Params.min_line_length)
