@@ -39,7 +39,7 @@ namespace skeleton
         public static void plugin_run()
         {
             ShapeList totalShapeList = new ShapeList();
-            ShapeList skeletonShapes = new ShapeList();
+            ShapeList skeletonShapes;
             List<Entity> skeletonEntities = new List<Entity>();
             List<Entity> finallist = new List<Entity>();
 
@@ -63,13 +63,12 @@ namespace skeleton
                 // check if polyline
                 if (entity is Polyline)
                 {
-                    Polyline myline = new Polyline();
-                    myline = entity as Polyline;
+                    Polyline myline = entity as Polyline;
                     // Strictly greater, so with the default 0.0 only zero-length polylines are
                     // removed.
                     if (myline.GetPerimeter() > Params.min_line_length)
                     {
-                        finallist.Add(myline as Entity);
+                        finallist.Add(myline);
                     }
                 }
             }
