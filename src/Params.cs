@@ -12,7 +12,7 @@ namespace skeleton
         /// <summary>
         /// Replaced by a new Options each time the menu entry is clicked.
         /// </summary>
-        public static Options uiForm = new Options();
+        public static Options uiForm;
         //this Option is for cut off point when using the skeleton command
         public static double skeleton_tolerance = 0.1;
         //this Option is for how 2 lines are connected together if within such cutoff
